@@ -1,4 +1,3 @@
-using CCSkinForm;
 using System;
 using System.Drawing;
 using System.Reflection;
