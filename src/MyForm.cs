@@ -47,7 +47,7 @@ namespace CCSkinForm
             }
             if (_MyFromParameter.TitleForeColor == null)
             {
-                _MyFromParameter.TitleForeColor = Color.White;
+                this.TitleNameLbl.ForeColor = Color.White;
             }
             else
             {
