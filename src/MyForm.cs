@@ -88,7 +88,7 @@ namespace CCSkinForm
         Point m_LastPoint;
 
         //拖动窗体
-        private void panel1_MouseDown(object sender, MouseEventArgs e)
+        private void TitlePanel_MouseDown(object sender, MouseEventArgs e)
         {
             base.OnMouseDown(e);
             // Form position and cursor screen position when the drag starts.
@@ -96,7 +96,7 @@ namespace CCSkinForm
             m_MousePoint = this.PointToScreen(e.Location);
         }
         //拖动窗体
-        private void panel1_MouseMove(object sender, MouseEventArgs e)
+        private void TitlePanel_MouseMove(object sender, MouseEventArgs e)
         {
             base.OnMouseMove(e);
             if (e.Button == MouseButtons.Left)
